@@ -1,3 +1,5 @@
+using ValvaVel.API.Proxies;
+
 namespace ValvaVel.API.InformationServiceProxies {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.autodesk.com/ws/ValvaVelInformationService/v1", ConfigurationName="InformationServiceProxies.IValvaVelInformationService")]

@@ -1,4 +1,4 @@
-namespace ValvaVel.API.InformationServiceProxies {
+namespace ValvaVel.API.Proxies {
     using System.Runtime.Serialization;
     
     
