@@ -12,5 +12,10 @@ namespace ValvaVel.API
         /// The location of the installer
         /// </summary>
         public static Uri InstallLocation => new Uri("http://www.downloads.example/drive-installer.htm");
+
+        /// <summary>
+        /// The version of the ValvaVel service contract that this API speaks (v2)
+        /// </summary>
+        public const int ApiVersion = 2;
     }
 }
