@@ -95,18 +95,21 @@ namespace ValvaVelHost
             return new ItemWithWorkspace { Item = item, Result = item == null ? Result.ItemNotFound : Result.Success };
         }
 
-        private object Value(ItemId id, string property)
+        private object[] Values(ItemId id, string[] properties)
         {
             var item = Find(id);
-            if (item == null)
-                return null;
-            switch (property)
+            return properties.Select(property =>
             {
-                case "Name": return item.Name;
-                case "Size": return item.IsContainer ? (object)null : new FileInfo(FullPath(id)).Length;
-                case "Modified": return File.GetLastWriteTimeUtc(FullPath(id));
-                default: return null;
-            }
+                if (item == null)
+                    return null;
+                switch (property)
+                {
+                    case "Name": return item.Name;
+                    case "Size": return item.IsContainer ? (object)null : new FileInfo(FullPath(id)).Length;
+                    case "Modified": return File.GetLastWriteTimeUtc(FullPath(id));
+                    default: return null;
+                }
+            }).ToArray();
         }
 
         private CommandResult Sync(ItemId[] itemIds) =>
@@ -164,7 +167,7 @@ namespace ValvaVelHost
         public PropertyValues GetProperties(ExecutionContext executionContext, ItemId[] itemIds, string[] propertyDefinitionIds, PropertySettings settings)
         {
             Called();
-            return new PropertyValues { Values = itemIds.Select(id => propertyDefinitionIds.Select(p => Value(id, p)).ToArray()).ToArray() };
+            return new PropertyValues { Values = itemIds.Select(id => Values(id, propertyDefinitionIds)).ToArray() };
         }
 
         public Item[] GetItemsByPaths(ExecutionContext executionContext, Guid dataSourceInstanceId, string[] paths)
