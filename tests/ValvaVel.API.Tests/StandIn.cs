@@ -28,12 +28,7 @@ namespace ValvaVel.API.Tests
             File.WriteAllText(Path.Combine(Folder, "Projects", "Designs", "a.dwg"), "drawing");
             File.WriteAllText(Path.Combine(Folder, "Archive", "old.bin"), "old");
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            Host = new Host(Folder, port, runningState, currentVersion, minimumVersion, Log);
+            Host = new Host(Folder, FreePort(), runningState, currentVersion, minimumVersion, Log);
             Host.Open();
         }
 
@@ -42,6 +37,15 @@ namespace ValvaVel.API.Tests
         public StringWriter Log { get; } = new StringWriter();
 
         public Host Host { get; }
+
+        internal static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
 
         public ValvaVelApi Api() => new ValvaVelApi(
             new ValvaVelInformationServiceClient(new NetTcpBinding(SecurityMode.None), new EndpointAddress(Host.InformationAddress)),

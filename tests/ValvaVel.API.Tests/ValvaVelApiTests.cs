@@ -5,6 +5,7 @@ namespace ValvaVel.API.Tests
     using System.IO;
     using System.Linq;
     using System.ServiceModel;
+    using ValvaVel.API.InformationServiceProxies;
     using ValvaVel.API.Proxies;
     using Xunit;
     using HostState = ValvaVelHost.RunningState;
@@ -40,6 +41,11 @@ namespace ValvaVel.API.Tests
             Assert.Throws<ValvaVelForcedUpdateException>(() => Connect(HostState.ForcedUpdate, 2, 2));
             Assert.Throws<ValvaVelApiRequiresUpdateException>(() => Connect(HostState.Running, 3, Constants.ApiVersion + 1));
             Assert.Throws<ValvaVelRequiresUpdateException>(() => Connect(HostState.Running, Constants.ApiVersion - 1, 1));
+
+            var nobody = "http://localhost:" + StandIn.FreePort();
+            Assert.Throws<ValvaVelNotInstalledException>(() => new ValvaVelApi(
+                new ValvaVelInformationServiceClient(new BasicHttpBinding(), new EndpointAddress(nobody + "/Autodesk/InformationService/v1")),
+                new ValvaVelServiceClient(new BasicHttpBinding(), new EndpointAddress(nobody + "/Autodesk/ValvaVelService/v2"))));
         }
 
         [Fact]
