@@ -98,6 +98,7 @@ namespace ValvaVelHost
         private object[] Values(ItemId id, string[] properties)
         {
             var item = Find(id);
+            var full = item == null ? null : FullPath(id);
             return properties.Select(property =>
             {
                 if (item == null)
@@ -105,8 +106,8 @@ namespace ValvaVelHost
                 switch (property)
                 {
                     case "Name": return item.Name;
-                    case "Size": return item.IsContainer ? (object)null : new FileInfo(FullPath(id)).Length;
-                    case "Modified": return File.GetLastWriteTimeUtc(FullPath(id));
+                    case "Size": return item.IsContainer ? (object)null : new FileInfo(full).Length;
+                    case "Modified": return File.GetLastWriteTimeUtc(full);
                     default: return null;
                 }
             }).ToArray();
