@@ -22,14 +22,25 @@ namespace ValvaVel.API.Utils
 
         /// <summary>
         /// If a pre-operation handler throws, later handlers do not run and the exception reaches
-        /// the PreOperation caller. This is how an observer vetoes the call.
+        /// the PreOperation caller. This is how an observer vetoes the call. The post handlers then
+        /// run with that exception, so observers whose pre handler already ran can release what it
+        /// set up; their own exceptions are dropped.
         /// </summary>
         private void FirePreEvent(WcfClientOperationPreEventArgs<TProxy, TChannel> args)
         {
             // Don't worry about multicasting the event since no one thread (listening for the event)
             // can affect another thread. That is, no thread should be adding or removing registered 
             // observer methods except the object that the thread is on.
-            if (OnPreOperation != null) OnPreOperation(this, args);
+            try
+            {
+                if (OnPreOperation != null) OnPreOperation(this, args);
+            }
+            catch (Exception preException)
+            {
+                try { FirePostEvent(new WcfClientOperationPostEventArgs<TProxy, TChannel>(args, preException)); }
+                catch (Exception) { }
+                throw;
+            }
         }
 
         private void FirePostEvent(WcfClientOperationPostEventArgs<TProxy, TChannel> args)

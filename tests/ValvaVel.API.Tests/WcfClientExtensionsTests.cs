@@ -50,12 +50,17 @@ namespace ValvaVel.API.Tests
         }
 
         [Fact]
-        public void RegisterOperationUsing_RefusesNullFromTheFactory()
+        public void RegisterOperationUsing_RefusesNullFromTheFactory_AndDisposesEarlierRegistrations()
         {
             var client = new WcfClientBaseTests.Client();
+            var earlier = new Disposable();
+            client.RegisterOperationUsing(a => earlier);
             client.RegisterOperationUsing(a => null);
 
-            Assert.Throws<InvalidOperationException>(() => client.PreOperation(WcfClientBaseTests.Proxy()));
+            var thrown = Assert.Throws<InvalidOperationException>(() => client.PreOperation(WcfClientBaseTests.Proxy()));
+
+            Assert.Equal("usingOperation unexpectedly returned null", thrown.Message);
+            Assert.Equal(1, earlier.Disposed);
         }
     }
 }
